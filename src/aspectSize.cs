@@ -1,0 +1,5 @@
+[System.Serializable]
+public class aspectSize {
+	public float aspectRatio;
+	public float size;
+}
