@@ -12,6 +12,7 @@ for (int i = 2; i+1 < args.Length; i += 2)
 var character = new GameObject();
 character.AddComponent<Animator>();
 character.AddComponent<CharAnim>();
+new GameObject().AddComponent<Gradient>();
 foreach (var c in cam.Concat(character))
 	c.GetType().GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance)?.Invoke(c, null);
 Console.WriteLine($"camera {cam.transform.position}, size {camera.orthographicSize}, animator {CharAnim.THIS.anim != null}");

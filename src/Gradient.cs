@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [AddComponentMenu("UI/Effects/Gradient")]
-public class Gradient {
+public class Gradient : MonoBehaviour {
 	/// <summary>
 	/// Top and bottom colours default to white and black respectively.
 	/// </summary>
